@@ -5,11 +5,15 @@ namespace Ejemplo_DATAGRID {
 
         public NwindDataSet() {
             this.DataSetName = "NwindDataSet";
-            this.Tables.Add("Customers");
-            this.Tables.Add("Orders");
-            this.Tables.Add("Order Details");
+            DataTable customers = this.Tables.Add("Customers");
+            DataTable orders = this.Tables.Add("Orders");
+            DataTable details = this.Tables.Add("Order Details");
             this.Tables.Add("Shippers");
-            this.Tables.Add("Products");
+            DataTable products = this.Tables.Add("Products");
+            DataColumn orderID = orders.Columns.Add("OrderID", typeof(int));
+            this.Relations.Add("CustomersOrders", customers.Columns.Add("CustomerID"), orders.Columns.Add("CustomerID"), false);
+            this.Relations.Add("OrdersOrder_Details", orderID, details.Columns.Add("OrderID", typeof(int)), false);
+            this.Relations.Add("ProductsOrder_Details", products.Columns.Add("ProductID", typeof(int)), details.Columns.Add("ProductID", typeof(int)), false);
         }
 
         public DataTable Customers {
