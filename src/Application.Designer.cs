@@ -10,11 +10,7 @@ namespace Ejemplo_DATAGRID {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
         internal Microsoft.VisualBasic.ApplicationServices.AssemblyInfo Info {
             get {
-                global::System.Reflection.Assembly executingAssemblyObject;
-                executingAssemblyObject = global::System.Reflection.Assembly.GetExecutingAssembly();
-                Microsoft.VisualBasic.ApplicationServices.AssemblyInfo infoObject;
-                infoObject = new Microsoft.VisualBasic.ApplicationServices.AssemblyInfo(executingAssemblyObject);
-                return infoObject;
+                return new Microsoft.VisualBasic.ApplicationServices.AssemblyInfo(global::System.Reflection.Assembly.GetExecutingAssembly());
             }
         }
         /// <summary>
